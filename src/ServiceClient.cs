@@ -29,7 +29,7 @@ namespace PcpInstaller
                 // Lifts WCF's default 65,536-byte limit. With buffered transfer the whole reply is
                 // held in memory.
                 bind.MaxReceivedMessageSize = 2147483647;
-                return new WS.WcfJsonClient(bind, new EndpointAddress("http://service.example/WcfJson.svc"));
+                return new WS.WcfJsonClient(bind, new EndpointAddress(Properties.Settings.Default.ServiceUrl));
             }
         }
     }
