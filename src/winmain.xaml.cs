@@ -180,6 +180,11 @@ namespace PcpInstaller
     }
 
     void downloadFileCompleted(object sender, RunWorkerCompletedEventArgs e) {
+      if (e.Error != null) {
+        this.Status += e.Error.Message + "\n";
+        txtStatus.Foreground = new SolidColorBrush(Colors.Red);
+        return;
+      }
       if (e.Result is FileDownloadInfo) {
         FileDownloadInfo fdi = (FileDownloadInfo)e.Result;
         dictFileDownloadInfos[fdi.Filename].isDone = true;
