@@ -28,7 +28,7 @@ namespace PcpInstaller
                 bind.UseDefaultWebProxy = true;
                 // Lifts WCF's default 65,536-byte limit. With buffered transfer the whole reply is
                 // held in memory.
-                bind.MaxReceivedMessageSize = 2147483647;
+                bind.MaxReceivedMessageSize = Int32.MaxValue;
                 return new WS.WcfJsonClient(bind, new EndpointAddress(Properties.Settings.Default.ServiceUrl));
             }
         }
