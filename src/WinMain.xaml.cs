@@ -140,7 +140,6 @@ namespace PcpInstaller
     void downloadFileWork(object sender, DoWorkEventArgs e) {
       FileDownloadInfo fdi = (FileDownloadInfo)((object[])e.Argument)[0];
       PcpInstaller.WS.PcpManifestFile mFile = (PcpInstaller.WS.PcpManifestFile)((object[])e.Argument)[1];
-      int fileSize = mFile.FileSize;
       var data = new byte[mFile.FileSize];
       int i = 0;
       WS.WcfJsonClient client = ServiceClient.client;
@@ -149,7 +148,7 @@ namespace PcpInstaller
         int end = i + len;
         byte[] chunk = client.getFile(XferKey.GenKey(), mFile.FileName, i, len);
         for (int j = 0; j < len; j++) data[i + j] = chunk[j];
-        var pctDone = (int)(i * (100.0 / fileSize));
+        var pctDone = (int)(i * (100.0 / mFile.FileSize));
         fdi.DownloadedSoFar = end;
         ((BackgroundWorker)sender).ReportProgress(pctDone, fdi);
         i = end;
