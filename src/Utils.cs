@@ -178,8 +178,8 @@ namespace PcpInstaller
                         {
                             using (StreamReader str = new StreamReader(fs))
                             {
-                                string strXml = str.ReadToEnd();
-                                val = Deserialize<T>(strXml);
+                                string strJson = str.ReadToEnd();
+                                val = Deserialize<T>(strJson);
                             }
                         }
                     }
